@@ -106,7 +106,7 @@ namespace ISXTwitchSceneEditor
             }
           ).ShowDialog() == DialogResult.OK))
           {
-            if (File.Exists(dialog.SelectedPath + "\\innerspace.exe"))
+            if (File.Exists(dialog.SelectedPath + "\\InnerSpace.exe"))
             {
               GlobalSettings.InnerSpacePath = dialog.SelectedPath;
               foundInnerSpace = true;
