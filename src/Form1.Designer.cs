@@ -37,6 +37,7 @@ namespace ISXTwitchSceneEditor
             this.buttonAddMarquee = new System.Windows.Forms.Button();
             this.buttonAddWebcam = new System.Windows.Forms.Button();
             this.buttonEdit = new System.Windows.Forms.Button();
+            this.buttonSaveToInnerSpace = new System.Windows.Forms.Button();
             this.checkBoxSnapToEdges = new System.Windows.Forms.CheckBox();
             this.sceneView = new ISXTwitchSceneEditor.Visualization.SceneView();
             this.SuspendLayout();
@@ -132,6 +133,17 @@ namespace ISXTwitchSceneEditor
             this.buttonEdit.UseVisualStyleBackColor = true;
             this.buttonEdit.Click += new System.EventHandler(this.buttonEdit_Click);
             // 
+            // buttonSaveToInnerSpace
+            // 
+            this.buttonSaveToInnerSpace.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonSaveToInnerSpace.Location = new System.Drawing.Point(764, 188);
+            this.buttonSaveToInnerSpace.Name = "buttonSaveToInnerSpace";
+            this.buttonSaveToInnerSpace.Size = new System.Drawing.Size(96, 36);
+            this.buttonSaveToInnerSpace.TabIndex = 9;
+            this.buttonSaveToInnerSpace.Text = "Save to Inner Space";
+            this.buttonSaveToInnerSpace.UseVisualStyleBackColor = true;
+            this.buttonSaveToInnerSpace.Click += new System.EventHandler(this.buttonSaveToInnerSpace_Click);
+            // 
             // checkBoxSnapToEdges
             // 
             this.checkBoxSnapToEdges.AutoSize = true;
@@ -140,7 +152,7 @@ namespace ISXTwitchSceneEditor
             this.checkBoxSnapToEdges.Location = new System.Drawing.Point(218, 232);
             this.checkBoxSnapToEdges.Name = "checkBoxSnapToEdges";
             this.checkBoxSnapToEdges.Size = new System.Drawing.Size(92, 17);
-            this.checkBoxSnapToEdges.TabIndex = 9;
+            this.checkBoxSnapToEdges.TabIndex = 10;
             this.checkBoxSnapToEdges.Text = "Snap to edges";
             this.checkBoxSnapToEdges.UseVisualStyleBackColor = true;
             this.checkBoxSnapToEdges.CheckedChanged += new System.EventHandler(this.checkBoxSnapToEdges_CheckedChanged);
@@ -151,7 +163,7 @@ namespace ISXTwitchSceneEditor
             this.sceneView.Location = new System.Drawing.Point(12, 258);
             this.sceneView.Name = "sceneView";
             this.sceneView.Size = new System.Drawing.Size(848, 477);
-            this.sceneView.TabIndex = 10;
+            this.sceneView.TabIndex = 11;
             this.sceneView.RegionDropped += new System.EventHandler(this.sceneView_RegionDropped);
             // 
             // Form1
@@ -161,6 +173,7 @@ namespace ISXTwitchSceneEditor
             this.ClientSize = new System.Drawing.Size(872, 747);
             this.Controls.Add(this.sceneView);
             this.Controls.Add(this.checkBoxSnapToEdges);
+            this.Controls.Add(this.buttonSaveToInnerSpace);
             this.Controls.Add(this.buttonEdit);
             this.Controls.Add(this.buttonAddWebcam);
             this.Controls.Add(this.buttonAddMarquee);
@@ -188,6 +201,7 @@ namespace ISXTwitchSceneEditor
         private System.Windows.Forms.Button buttonAddMarquee;
         private System.Windows.Forms.Button buttonAddWebcam;
         private System.Windows.Forms.Button buttonEdit;
+        private System.Windows.Forms.Button buttonSaveToInnerSpace;
         private System.Windows.Forms.CheckBox checkBoxSnapToEdges;
         private ISXTwitchSceneEditor.Visualization.SceneView sceneView;
     }

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using ISXTwitchSceneEditor.Visualization;
 
 namespace ISXTwitchSceneEditor
@@ -97,6 +99,46 @@ namespace ISXTwitchSceneEditor
                 return;
             RefreshWidget(widget);
             sceneView.Scene = SelectedScene;
+        }
+
+        /// <summary>
+        /// Writes the fonts, animations and scenes to Scenes.XML in the Inner Space folder, where
+        /// the overlay reads them.
+        /// </summary>
+        private void buttonSaveToInnerSpace_Click(object sender, EventArgs e)
+        {
+            var path = Program.GlobalSettings.InnerSpacePath;
+            if (String.IsNullOrEmpty(path))
+            {
+                MessageBox.Show("The Inner Space folder was not located at start, so nothing was saved. Restart the editor and locate the Inner Space folder.");
+                return;
+            }
+
+            var fonts = new Set("Fonts");
+            foreach (var font in Program.Fonts.Values)
+            {
+                var set = new Set(font.Name);
+                set.Add(new Setting("Filename", font.Filename));
+                set.Add(new Setting("CharacterMapFilename", font.CharacterMapFilename));
+                fonts.Add(set);
+            }
+            var animations = new Set("Animations");
+            foreach (var animation in Program.Animations.Values)
+            {
+                var set = new Set(animation.Name);
+                set.Add(new Setting("Filename", animation.Filename));
+                animations.Add(set);
+            }
+            var scenes = new Set("Scenes");
+            foreach (var scene in Program.Scenes.Values)
+                scenes.Add(scene.GenerateInnerSpaceSettings());
+
+            var root = new Set();
+            root.Add(fonts);
+            root.Add(animations);
+            root.Add(scenes);
+            using (var stream = File.Create(Path.Combine(path, "Scenes.XML")))
+                new XmlSerializer(typeof(Set), new XmlRootAttribute("InnerSpaceSettings")).Serialize(stream, root);
         }
 
         private void checkBoxSnapToEdges_CheckedChanged(object sender, EventArgs e)

@@ -10,6 +10,8 @@ namespace ISXTwitchSceneEditor
     /// </summary>
     public class ISXTwitchSceneEditorSettings
     {
+        // Not stored: Program finds it anew at each start, and a cancelled prompt leaves it unset.
+        [XmlIgnore]
         public string InnerSpacePath;
         public List<ISXTwitchFont> Fonts = new List<ISXTwitchFont>();
         public List<ISXTwitchAnimation> Animations = new List<ISXTwitchAnimation>();

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace ISXTwitchSceneEditor.Tests
@@ -9,14 +11,14 @@ namespace ISXTwitchSceneEditor.Tests
     public class FormTests
     {
         /// <summary>
-        /// Acts on the next open form of type T once the modal loop that shows it is running.
+        /// Acts on the next modal form of type T once the modal loop that shows it is running.
         /// </summary>
         internal static void OnNextForm<T>(Action<T> act) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
                 if (form == null)
                     return;
                 timer.Stop();
@@ -108,6 +110,41 @@ namespace ISXTwitchSceneEditor.Tests
                 Assert.Equal("logo.png", ((ImageWidget)widget).ImageFilename);
                 Assert.EndsWith("source=logo.png", widgets.Items[0].ToString());
             }
+        }
+
+        [Fact]
+        public void SaveToInnerSpaceWritesScenesFontsAndAnimationsOnlyWithAFolder()
+        {
+            StartEmpty();
+            var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Program.Fonts.Add("Small", new ISXTwitchFont { Name = "Small", Filename = "small.ttf", CharacterMapFilename = "small.map" });
+            Program.Animations.Add("Spin", new ISXTwitchAnimation { Name = "Spin", Filename = "spin.gif" });
+            var scene = new ISXTwitchScene("Show");
+            scene.Widgets.Add(new MarqueeWidget { Name = "Ticker", ImageFilename = "scroll.png", Text = "Hello" });
+            scene.Widgets.Add(new WebcamWidget { Name = "Cam" });
+            Program.SetScene("Show", scene);
+            using (var form = new Form1())
+            {
+                form.Show();
+                OnNextForm<Form>(message => message.Close());
+                Find<Button>(form, "buttonSaveToInnerSpace").PerformClick();
+                Assert.Empty(Directory.GetFiles(folder));
+
+                Program.GlobalSettings.InnerSpacePath = folder;
+                Find<Button>(form, "buttonSaveToInnerSpace").PerformClick();
+            }
+
+            var root = XDocument.Load(Path.Combine(folder, "Scenes.XML")).Root;
+            Func<XElement, string, XElement> set = (parent, name) => parent.Elements("Set").Single(x => (string)x.Attribute("Name") == name);
+            Func<XElement, string, string> setting = (parent, name) => (string)parent.Elements("Setting").SingleOrDefault(x => (string)x.Attribute("Name") == name);
+            Assert.Equal("InnerSpaceSettings", root.Name.LocalName);
+            Assert.Equal("small.map", setting(set(set(root, "Fonts"), "Small"), "CharacterMapFilename"));
+            Assert.Equal("spin.gif", setting(set(set(root, "Animations"), "Spin"), "Filename"));
+            var show = set(set(root, "Scenes"), "Show");
+            Assert.Equal("scroll.png", setting(set(show, "1"), "ImageFilename"));
+            Assert.Null(setting(set(show, "1"), "Text"));
+            Assert.Equal("Webcam", setting(set(show, "2"), "WidgetType"));
         }
     }
 }
