@@ -28,9 +28,7 @@ namespace ISXTwitchSceneEditor
             textBoxFontFilename.Text = widget.FontFilename;
             textBoxCharacterMapFilename.Text = widget.CharacterMapFilename;
             numericUpDownFontHeight.Value = widget.FontHeight;
-            // A marquee loaded from a set without FontColor has none.
-            if (widget.FontColor != null)
-                textBoxFontColor.Text = widget.FontColor.Hex;
+            textBoxFontColor.Text = widget.FontColor.Hex;
         }
 
         private void comboBoxFontName_SelectedIndexChanged(object sender, EventArgs e)

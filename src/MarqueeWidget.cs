@@ -23,7 +23,7 @@ namespace ISXTwitchSceneEditor
             : base()
         {
             // Defaults apply only to a new marquee; the settings constructor leaves unset fields
-            // at zero, null or a default color.
+            // at zero or null, except FontColor, which gets the same default color.
             PixelsPerSecond = 50;
             TrailingPixels = 100;
             FontColor = new ARGBColor( "FF000000" );
@@ -34,6 +34,7 @@ namespace ISXTwitchSceneEditor
             : base()
         {
             LoadBaseSettings( s );
+            FontColor = new ARGBColor( "FF000000" );
 
             var setting = s.FindSetting( "PixelsPerSecond" );
             if ( setting != null )
@@ -131,8 +132,6 @@ namespace ISXTwitchSceneEditor
                 set.Add( new Setting( "TextFilePollMS", TextFilePollMS ) );
                 set.Add( new Setting( "FontName", FontName ) );
                 set.Add( new Setting( "FontHeight", FontHeight ) );
-                // FontColor is assumed non-null here; a loaded set without FontColor leaves it
-                // null and this line throws.
                 set.Add( new Setting( "FontColor", FontColor.Hex ) );
                 set.Add( new Setting( "TrailingPixels", TrailingPixels ) );
             }

@@ -82,6 +82,7 @@ namespace ISXTwitchSceneEditor
           GlobalSettings.InnerSpacePath = innerSpacePath;
           foundInnerSpace = true;
         }
+        registryKey.Close();
       }
 
       if (!foundInnerSpace)

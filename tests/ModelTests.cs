@@ -64,7 +64,8 @@ namespace ISXTwitchSceneEditor.Tests
         [Fact]
         public void MarqueeWritesImageThenTextFileThenText()
         {
-            var marquee = new MarqueeWidget { ImageFilename = "scroll.png", TextFilename = "news.txt", TextFilePollMS = 2000, Text = "Hello" };
+            // Loaded from an image-mode set, which holds no FontColor.
+            var marquee = new MarqueeWidget(new MarqueeWidget { ImageFilename = "scroll.png" }.GenerateInnerSpaceSettings("1")) { TextFilename = "news.txt", TextFilePollMS = 2000, Text = "Hello" };
             var set = marquee.GenerateInnerSpaceSettings("1");
             Assert.Equal("scroll.png", set.FindSetting("ImageFilename").Value);
             Assert.Null(set.FindSetting("TextFilename"));
