@@ -11,8 +11,7 @@ namespace ISXTwitchSceneEditor
         public partial class SceneRegionControl : UserControl
         {
             /// <summary>
-            /// Smallest virtual size a resize may leave. The width checks below use the literal 6,
-            /// which has the same value.
+            /// Smallest virtual size a resize may leave.
             /// </summary>
             const int minWidth = 6;
             const int minHeight = 6;
@@ -280,24 +279,24 @@ namespace ISXTwitchSceneEditor
                 // Clamping on left
                 // If dX is negative, the left will be restricted (dX cannot be lower than that)
 
-                int cy = minX - ScenePoint.VirtualPoint.X;
+                int cx = minX - ScenePoint.VirtualPoint.X;
                 // Clamp so the left edge cannot move past minX. The width grows by the same amount
                 // the left edge moves out.
-                if (dX < cy)
-                    dX = cy;
+                if (dX < cx)
+                    dX = cx;
 
                 {
                     Point location = new Point(ScenePoint.VirtualPoint.X + dX, ScenePoint.VirtualPoint.Y);
                     {
                         Size size = new Size(SceneSize.VirtualSize.Width - dX, SceneSize.VirtualSize.Height);
-                        if (size.Width < 6)
+                        if (size.Width < minWidth)
                         {
-                            // Same correction as the top edge, done on the x axis. The literal 6
-                            // equals minWidth. Example: X=20, width 10, dX=8 gives width 2, so X
-                            // moves back by 4 to 24 with width 6, and the right edge stays at 30.
-                            int ddx = (6 - size.Width);
+                            // Same correction as the top edge, done on the x axis. Example: X=20,
+                            // width 10, dX=8 gives width 2, so X moves back by 4 to 24 with width
+                            // 6, and the right edge stays at 30.
+                            int ddx = minWidth - size.Width;
                             location.X -= ddx;
-                            size.Width = 6;
+                            size.Width = minWidth;
                         }
 
                         SceneSize.VirtualSize = size;
@@ -309,15 +308,15 @@ namespace ISXTwitchSceneEditor
             /// <summary>
             /// The right edge is bounded through maxWidth, which callers pass as frame right minus
             /// the box's left X. Example: X=100 with frame right 640 allows a width of at most 540.
-            /// Width never drops below 6.
+            /// Width never drops below minWidth.
             /// </summary>
             private static void TransformRight(ref SceneSize SceneSize, ref ScenePoint ScenePoint, int dX, int maxWidth)
             {
                 // clamping on right
                 // If dX is positive, the right will be restricted
                 Size size = new Size(SceneSize.VirtualSize.Width + dX, SceneSize.VirtualSize.Height);
-                if (size.Width < 6)
-                    size.Width = 6;
+                if (size.Width < minWidth)
+                    size.Width = minWidth;
                 else
                 {
                     if (size.Width > maxWidth)
