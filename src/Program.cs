@@ -69,8 +69,7 @@ namespace ISXTwitchSceneEditor
       Application.EnableVisualStyles();
       Application.SetCompatibleTextRenderingDefault(false);
       MainForm = new Form1();
-      RegistryKey registryKey = Registry.LocalMachine;
-      registryKey = registryKey.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\App Paths\InnerSpace.exe");
+      RegistryKey registryKey = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\App Paths\InnerSpace.exe");
       bool foundInnerSpace = false;
       if (registryKey != null)
       {
