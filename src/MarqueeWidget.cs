@@ -12,7 +12,7 @@ namespace ISXTwitchSceneEditor
         public string TextFilename;
         public int TextFilePollMS;
         public int FontHeight;
-        public ARGBColor FontColor;
+        public ARGBColor FontColor = new ARGBColor( "FF000000" );
         public string FontName;
         public string FontFilename;
         public string CharacterMapFilename;
@@ -23,10 +23,9 @@ namespace ISXTwitchSceneEditor
             : base()
         {
             // Defaults apply only to a new marquee; the settings constructor leaves unset fields
-            // at zero or null, except FontColor, which gets the same default color.
+            // at zero or null. FontColor starts at FF000000 in both.
             PixelsPerSecond = 50;
             TrailingPixels = 100;
-            FontColor = new ARGBColor( "FF000000" );
         }
 
         //-------------------------------------
@@ -34,7 +33,6 @@ namespace ISXTwitchSceneEditor
             : base()
         {
             LoadBaseSettings( s );
-            FontColor = new ARGBColor( "FF000000" );
 
             var setting = s.FindSetting( "PixelsPerSecond" );
             if ( setting != null )
